@@ -74,6 +74,7 @@ namespace UNDERPASS
 
                 //Tagert-1 : 若輸出結果之前的索引值大於等於0則跳回前一頁面處理數據
                 if (tabs.SelectedIndex - 2 >= 0) tabs.SelectedIndex -= 2;
+                CheckAutoAnalysis();
                 BindHtml();
                 tabs.SelectedIndex += 2;
 
@@ -131,7 +132,7 @@ namespace UNDERPASS
                         nud.Value = 60;
                         break;
                     case "nudMWD":
-                        nud.Value = 6.2M;
+                        nud.Value = 0.62M;
                         break;
                     case "nudBFQ_LT":
                     case "nudBFQ_T":
@@ -476,7 +477,7 @@ namespace UNDERPASS
             frmTurnRatio frm = new frmTurnRatio();
             frm.LaneType = TurnData.TurnTypes.LeftThrough;
             if (this.btnTurn_LT.Tag != null) frm.tData = (TurnData)this.btnTurn_LT.Tag;
-            if (frm.ShowDialog() == DialogResult.OK) this.btnTurn_LT.Tag = frm.tData;
+            if (frm.ShowDialog() == DialogResult.OK) { this.btnTurn_LT.Tag = frm.tData; CheckAutoAnalysis(); }
         }
         /// <summary>
         /// 開啟直行資料並存入設定
@@ -488,7 +489,7 @@ namespace UNDERPASS
             frmTurnRatio frm = new frmTurnRatio();
             frm.LaneType = TurnData.TurnTypes.Through;
             if (this.btnTurn_T.Tag != null) frm.tData = (TurnData)this.btnTurn_T.Tag;
-            if (frm.ShowDialog() == DialogResult.OK) this.btnTurn_T.Tag = frm.tData;
+            if (frm.ShowDialog() == DialogResult.OK) { this.btnTurn_T.Tag = frm.tData; CheckAutoAnalysis(); }
         }
         /// <summary>
         /// 開啟右轉資料並存入設定
@@ -502,7 +503,7 @@ namespace UNDERPASS
             frm.Width = (float)nudW_TR.Value;
             frm.Gradient = (int)Math.Round(nudGreen_TR.Value + nudDeltaG_TR.Value - (decimal)UnderPassFuns.getMWT(chkMotoStop.Checked, (float)(nudMWF.Enabled ? nudMWF.Value : 1), (float)(nudMWL.Enabled ? nudMWL.Value : 1)), MidpointRounding.AwayFromZero);
             if (this.btnTurn_TR.Tag != null) frm.tData = (TurnData)this.btnTurn_TR.Tag;
-            if (frm.ShowDialog() == DialogResult.OK) this.btnTurn_TR.Tag = frm.tData;
+            if (frm.ShowDialog() == DialogResult.OK) { this.btnTurn_TR.Tag = frm.tData; CheckAutoAnalysis(); }
         }
         /// <summary>
         /// 開啟本地道資料並存入設定
@@ -514,7 +515,7 @@ namespace UNDERPASS
             frmTurnRatio frm = new frmTurnRatio();
             frm.LaneType = TurnData.TurnTypes.Moto;
             if (this.btnTurn_M.Tag != null) frm.tData = (TurnData)this.btnTurn_M.Tag;
-            if (frm.ShowDialog() == DialogResult.OK) this.btnTurn_M.Tag = frm.tData;
+            if (frm.ShowDialog() == DialogResult.OK) { this.btnTurn_M.Tag = frm.tData; CheckAutoAnalysis(); }
         }
         #endregion
 

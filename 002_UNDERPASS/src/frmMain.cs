@@ -265,6 +265,7 @@ namespace UNDERPASS
             if (this.MdiChildren.Length != 0)
             {
                 frmAnalysis frmAn = (frmAnalysis)this.ActiveMdiChild;
+                frmAn.htmlbrowser.ShowPrintDialog();
             }
         }
         //瀏覽器
