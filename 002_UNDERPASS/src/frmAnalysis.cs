@@ -85,6 +85,15 @@ namespace UNDERPASS
 
         #region 物件相關
         /// <summary>
+        /// Mono 開啟強制回應視窗（轉向比例、訊息）時會把本視窗的 Enabled 設為 false 並傳遞給各欄位，
+        /// 下列 EnabledChanged 事件會誤把欄位當成停用而帶入預設值，故不往下傳遞（Windows 不改變 Enabled）。
+        /// </summary>
+        /// <param name="e"></param>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+        }
+
+        /// <summary>
         /// 按下 Delete 將文字框內容自動帶入設定值
         /// </summary>
         /// <param name="sender"></param>
