@@ -112,7 +112,11 @@ namespace THCSCommon
                 IntPtr dc1 = g.GetHdc();
                 g.ReleaseHdc(dc1);
 
-                bitMap.Save(strFile);
+                // Written through a FileStream, the same file API as the folder check, as a JPEG.
+                using (FileStream fs = new FileStream(strFile, FileMode.Create))
+                {
+                    bitMap.Save(fs, System.Drawing.Imaging.ImageFormat.Jpeg);
+                }
                 bitMap.Dispose();
                 g.Dispose();
                 // Setting DialogResult closes the form when it is shown as a modal dialog.

@@ -11,7 +11,7 @@ static class Cases
     {
         frmMain main = new frmMain();
         main.Args = args;
-        Ui.WithModal(f => { f.Close(); return true; }, () => { main.Show(); Ui.Pump(); });
+        Ui.WithModal(f => f.Close(), () => { main.Show(); Ui.Pump(); });
         return main;
     }
 
@@ -38,9 +38,8 @@ static class Cases
             {
                 fill(tr);
                 Ui.Get<Button>(tr, "btnSubmit").PerformClick();
-                return true;
             }
-            return Ui.Answer(f, DialogResult.Yes);
+            else Ui.Answer(f, DialogResult.Yes);
         }, () => Ui.Get<Button>(c, "btnTurn_" + lane).PerformClick());
     }
 

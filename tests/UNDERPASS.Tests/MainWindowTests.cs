@@ -18,7 +18,6 @@ public class MainWindowTests
             {
                 dialog = f.GetType().Name;
                 f.Close();
-                return true;
             }, () => { main.Show(); Ui.Pump(); });
 
             Assert.Equal("frmStartUp", dialog);

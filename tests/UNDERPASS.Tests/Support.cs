@@ -22,6 +22,8 @@ static class Ui
     static Ui()
     {
         Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Control Panel\Desktop").SetValue("LogPixels", 96);
+        // The user data folder (ApplicationData/THCS) of this run only.
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", System.IO.Path.Combine(System.IO.Path.GetTempPath(), "underpass-tests-" + Guid.NewGuid().ToString("N")));
         thread = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); });
         thread.SetApartmentState(ApartmentState.STA);
         thread.IsBackground = true;
@@ -54,11 +56,12 @@ static class Ui
 
     /// <summary>
     /// While the step runs, each newly shown modal window (dialog or message box) is passed to
-    /// answer; message box texts are collected in Messages.
+    /// answer once, after the window's own message loop has started; message box texts are
+    /// collected in Messages.
     /// </summary>
     public static List<string> Messages = new List<string>();
 
-    public static void WithModal(Func<Form, bool> answer, Action step)
+    public static void WithModal(Action<Form> answer, Action step)
     {
         HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
         System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -66,11 +69,11 @@ static class Ui
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (seen.Contains(f) || !f.Visible) continue;
+                if (seen.Contains(f) || !f.Visible || !f.IsHandleCreated) continue;
                 seen.Add(f);
                 string text = MessageText(f);
                 if (text != null) Messages.Add(text);
-                if (!answer(f)) seen.Remove(f);
+                f.BeginInvoke((Action)(() => answer(f)));
             }
         };
         timer.Start();
@@ -86,10 +89,9 @@ static class Ui
     }
 
     /// <summary>Closes a message box with the given result.</summary>
-    public static bool Answer(Form f, DialogResult result)
+    public static void Answer(Form f, DialogResult result)
     {
         f.DialogResult = result;
-        return true;
     }
 
     public static T Get<T>(object owner, string name)
