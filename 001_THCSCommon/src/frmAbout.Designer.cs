@@ -51,8 +51,8 @@ namespace THCSCommon
             this.txtUpdateHistory.ReadOnly = true;
             this.txtUpdateHistory.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtUpdateHistory.Size = new System.Drawing.Size(460, 200);
-            this.txtUpdateHistory.TabStop = false;
             this.txtUpdateHistory.TabIndex = 1;
+            this.txtUpdateHistory.TabStop = false;
             // 
             // btnOK
             // 
