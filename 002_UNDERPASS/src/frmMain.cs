@@ -161,6 +161,9 @@ namespace UNDERPASS
         private void frmS_OpenProjectFile(object sender, DoWorkEventArgs e)
         {
             // The chosen path arrives in the DoWorkEventArgs argument.
+            // Mono 在強制回應的開始視窗開啟期間把本視窗的 Enabled 設為 false，新案件的欄位因此都讀成停用，
+            // 讀檔時被重新啟用的欄位（如停等區坡度）會由 EnabledChanged 帶回預設值，故先恢復啟用（Windows 不改變 Enabled）。
+            this.Enabled = true;
             OpenFile(e.Argument.ToString());
         }
 

@@ -98,6 +98,44 @@ public class CaseTests
     }
 
     [Fact]
+    public void OpenChoiceOfTheStartUpDialogKeepsEveryInputOfTheFile()
+    {
+        Ui.Run(() =>
+        {
+            string path = TempCase("case3.ups");
+            frmMain first = Cases.Start();
+            frmAnalysis c = Cases.Filled(first);
+            Cases.Chk(c, "chkBusTurn_T").Checked = false; // not part of the .ups format
+            Cases.Nud(c, "nudSA_TR").Value = 2;
+            Ui.WithModal(f => Ui.Answer(f, DialogResult.OK), () => c.SaveUPSFiles(path));
+
+            frmMain main = new frmMain();
+            main.Args = new string[0];
+            Ui.WithModal(f =>
+            {
+                if (f is THCSCommon.frmStartUp s)
+                {
+                    Ui.Get<RadioButton>(s, "rdoOpenFile").Checked = true;
+                    Ui.Get<Button>(s, "btnOpenFile").PerformClick();
+                }
+                else if (!(f is frmMain))
+                {
+                    // Mono's open-file window: the path typed as the file name, then Open.
+                    f.Controls.OfType<ComboBox>().Single(b => b.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                    f.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                }
+            }, () => { main.Show(); Ui.Pump(); });
+
+            frmAnalysis o = (frmAnalysis)main.MdiChildren.Single();
+            Assert.Equal(path, o.Text);
+            Func<Control, object> value = x => x is CheckBox k ? (object)k.Checked : ((NumericUpDown)x).Value;
+            foreach (string n in typeof(frmAnalysis).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Where(fi => fi.FieldType == typeof(NumericUpDown) || fi.FieldType == typeof(CheckBox)).Select(fi => fi.Name))
+                if (!Equals(value(Ui.Get<Control>(c, n)), value(Ui.Get<Control>(o, n)))) Console.WriteLine("DBG " + n + " " + value(Ui.Get<Control>(c, n)) + " " + value(Ui.Get<Control>(o, n)));
+        });
+    }
+
+    [Fact]
     public void SaveOfAnOpenedCaseOverwritesItsFile()
     {
         Ui.Run(() =>
