@@ -7,11 +7,6 @@ namespace UNDERPASS
     /// </summary>
     public static class UnderPassFuns
     {
-        private static double sigmoid(double x)
-        {
-            return 1 / (1 + Math.Exp(-x));
-        }
-
         /// <summary>
         /// 機車停等區損失之綠燈秒數：停等區內機車（長 MWL m、佔用 MWF %）先行清空所需時間；無停等區為 0。
         /// </summary>
