@@ -128,10 +128,11 @@ public class CaseTests
 
             frmAnalysis o = (frmAnalysis)main.MdiChildren.Single();
             Assert.Equal(path, o.Text);
+            Assert.Equal(2, Cases.Nud(o, "nudSA_TR").Value);
             Func<Control, object> value = x => x is CheckBox k ? (object)k.Checked : ((NumericUpDown)x).Value;
             foreach (string n in typeof(frmAnalysis).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                 .Where(fi => fi.FieldType == typeof(NumericUpDown) || fi.FieldType == typeof(CheckBox)).Select(fi => fi.Name))
-                if (!Equals(value(Ui.Get<Control>(c, n)), value(Ui.Get<Control>(o, n)))) Console.WriteLine("DBG " + n + " " + value(Ui.Get<Control>(c, n)) + " " + value(Ui.Get<Control>(o, n)));
+                Assert.True(Equals(value(Ui.Get<Control>(c, n)), value(Ui.Get<Control>(o, n))), n);
         });
     }
 
