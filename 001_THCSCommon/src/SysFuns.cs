@@ -158,7 +158,7 @@ namespace THCSCommon
         public int[] GetRandomInt(int MinInt, int MaxInt, int ArrayLength)
         {
             int[] ri = new int[ArrayLength];
-            Random r = new Random(DateTime.Now.Second);
+            Random r = new Random();
             for (int i = 0; i < ArrayLength; i++)
             {
                 ri[i] = r.Next(MinInt, MaxInt);
@@ -212,15 +212,17 @@ namespace THCSCommon
                 {
                     strBase = strBase + Path.DirectorySeparatorChar;
                 }
-                ZipFile zipFile = ZipFile.Read(strZipPath);
-                foreach (ZipEntry zip in zipFile)
+                using (ZipFile zipFile = ZipFile.Read(strZipPath))
                 {
-                    String strTarget = Path.GetFullPath(Path.Combine(strBase, zip.FileName));
-                    if (!strTarget.StartsWith(strBase, StringComparison.OrdinalIgnoreCase))
+                    foreach (ZipEntry zip in zipFile)
                     {
-                        continue;
+                        String strTarget = Path.GetFullPath(Path.Combine(strBase, zip.FileName));
+                        if (!strTarget.StartsWith(strBase, StringComparison.OrdinalIgnoreCase))
+                        {
+                            continue;
+                        }
+                        zip.Extract(strOutput, ExtractExistingFileAction.OverwriteSilently);
                     }
-                    zip.Extract(strOutput, ExtractExistingFileAction.OverwriteSilently);
                 }
                 return true;
             }
@@ -441,7 +443,7 @@ namespace THCSCommon
             string strFilter = ProjectFileFilter(Module);
             string strExt = Path.GetExtension(strFilePath);
 
-            if (strFilter.IndexOf(strExt) > 0)
+            if (strFilter.Split('|', ';').Contains("*" + strExt))
             {
                 bResult = true;
             }
@@ -481,10 +483,12 @@ namespace THCSCommon
                         RegistryKey rk = Registry.CurrentUser; 
                         if (rk != null)
                         {
-                            RegistryKey reg = rk.OpenSubKey(strKeyPath);
-                            if (reg != null)
+                            using (RegistryKey reg = rk.OpenSubKey(strKeyPath))
                             {
-                                LogPixels = (int)(reg.GetValue("LogPixels"));
+                                if (reg != null)
+                                {
+                                    LogPixels = (int)(reg.GetValue("LogPixels"));
+                                }
                             }
                         }
                     }
@@ -494,10 +498,12 @@ namespace THCSCommon
                         RegistryKey rk = Registry.LocalMachine;
                         if (rk != null)
                         {
-                            RegistryKey reg = rk.OpenSubKey(strKeyPath);
-                            if (reg != null)
+                            using (RegistryKey reg = rk.OpenSubKey(strKeyPath))
                             {
-                                LogPixels = (int)(reg.GetValue("LogPixels"));
+                                if (reg != null)
+                                {
+                                    LogPixels = (int)(reg.GetValue("LogPixels"));
+                                }
                             }
                         }
                     }
@@ -548,7 +554,7 @@ namespace THCSCommon
 
         public static void SendMailWithMailTo(string strSubject, String strBody)
         {
-            var mail = String.Format("mailto:{0}?Subject={1}&Body={2}", Properties.Settings.Default.FeedbackMail, Properties.Settings.Default.FeedbackSuject + ":" + strSubject, strBody);
+            var mail = String.Format("mailto:{0}?Subject={1}&Body={2}", Properties.Settings.Default.FeedbackMail, Uri.EscapeDataString(Properties.Settings.Default.FeedbackSuject + ":" + strSubject), Uri.EscapeDataString(strBody));
             Process.Start(mail);
         }
     }

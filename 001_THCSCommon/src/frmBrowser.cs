@@ -63,7 +63,9 @@ namespace THCSCommon
             {
                 if (string.IsNullOrEmpty(tlbWebLinktext.Text)) return;
                 if (tlbWebLinktext.Text.Equals("about:blank")) return;
-                if (!tlbWebLinktext.Text.StartsWith("http://"))
+                // An address with its own scheme (https://, file://) or a local path is navigated as typed.
+                Uri uri;
+                if (!tlbWebLinktext.Text.Contains("://") && !(Uri.TryCreate(tlbWebLinktext.Text, UriKind.Absolute, out uri) && uri.IsFile))
                 {
                     tlbWebLinktext.Text = "http://" + tlbWebLinktext.Text;
                 }

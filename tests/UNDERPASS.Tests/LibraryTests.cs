@@ -50,6 +50,8 @@ public class LibraryTests
         Assert.True(SysFuns.UnZipFiles(zipPath, SysFuns.THCSModules.MUL));
         Assert.Equal("in", File.ReadAllText(Path.Combine(data, "inside.txt")));
         Assert.False(File.Exists(Path.Combine(Path.GetDirectoryName(data), "outside.txt")));
+        // The archive is released: it can be opened for writing with no sharing.
+        using (File.Open(zipPath, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
 
         File.WriteAllText(zipPath, "not a zip");
         Assert.False(SysFuns.UnZipFiles(zipPath, SysFuns.THCSModules.MUL));
@@ -71,6 +73,7 @@ public class LibraryTests
     {
         Assert.True(SysFuns.IsInFileFilter("/d/case.ups", SysFuns.THCSModules.UNDERPASS));
         Assert.False(SysFuns.IsInFileFilter("/d/case.tnl", SysFuns.THCSModules.UNDERPASS));
+        Assert.False(SysFuns.IsInFileFilter("/d/case.tnl", SysFuns.THCSModules.TUNNEL_109));
         Assert.True(SysFuns.IsInFileFilter("/d/case.fwfb", SysFuns.THCSModules.FREEWAY));
         Ui.Run(() =>
         {

@@ -130,6 +130,12 @@ public class MainWindowTests
             address.Text = "localhost/report.htm";
             Ui.Call(browser, "tlbWebLinktext_KeyPress", null, new KeyPressEventArgs('\r'));
             Assert.Equal("http://localhost/report.htm", address.Text);
+            foreach (string typed in new[] { "https://localhost/report.htm", "/tmp/report.htm" })
+            {
+                address.Text = typed;
+                Ui.Call(browser, "tlbWebLinktext_KeyPress", null, new KeyPressEventArgs('\r'));
+                Assert.Equal(typed, address.Text);
+            }
         });
     }
 
