@@ -538,6 +538,9 @@ namespace UNDERPASS
         /// </summary>
         private void DoAnalysis()
         {
+            // Results of an earlier run are cleared, so a lane group that is no longer analyzed
+            // shows none.
+            foreach (TextBox txt in this.grpResult.Controls.OfType<TextBox>()) txt.Text = "";
             if (this.nudN_LT.Value > 0) calLT();
             if (this.nudN_T.Value > 0) calT();
             if (this.nudN_TR.Value > 0) calTR();
@@ -1249,6 +1252,8 @@ namespace UNDERPASS
                     SysFuns.SendMailWithMailTo(SysFuns.THCSModules.UNDERPASS.ToString() + ":SaveFileToXml()", ex.ToString());
                 }
                 SysFuns.WriteErrLog(ex, SysFuns.THCSModules.UNDERPASS, "SaveFileToXml()");
+                // The caller must not copy a partly written file over the case.
+                throw;
             }
         }
 

@@ -180,6 +180,11 @@ namespace UNDERPASS
             // The count is read after Show, so it includes the new child: with two cases already
             // open, the new one is titled UNDERPASS3.
             int iOpenedCount = this.MdiChildren.Length;
+            // A number still used by an open case is passed over, so no two open cases share a title.
+            while (THCSCommon.SysFuns.IsOpened("UNDERPASS" + iOpenedCount.ToString(), this))
+            {
+                iOpenedCount++;
+            }
             // The title carries no .ups extension, which is what sends a first save of a new case
             // to SaveAsFile.
             frmC.Text = "UNDERPASS" + iOpenedCount.ToString();
@@ -265,7 +270,7 @@ namespace UNDERPASS
         //列印
         private void tbPrint_Click(object sender, EventArgs e)
         {
-            if (this.MdiChildren.Length != 0)
+            if (this.MdiChildren.Length != 0 && this.ActiveMdiChild.GetType() == typeof(frmAnalysis))
             {
                 frmAnalysis frmAn = (frmAnalysis)this.ActiveMdiChild;
                 frmAn.htmlbrowser.ShowPrintDialog();
@@ -379,18 +384,19 @@ namespace UNDERPASS
 
         private void mnuExport_Click(object sender, EventArgs e)
         {
-            if (this.MdiChildren.Length != 0)
+            // Only a frmAnalysis child has a report; a browser child leaves the command doing
+            // nothing, as in SaveAsFile.
+            if (this.MdiChildren.Length != 0 && this.ActiveMdiChild.GetType() == typeof(frmAnalysis))
             {
                 frmAnalysis frmAn = (frmAnalysis)this.ActiveMdiChild;
-                // Expects the active child to be a frmAnalysis; the export dialog belongs to the
-                // report shown in its htmlbrowser.
+                // The export dialog belongs to the report shown in its htmlbrowser.
                 frmAn.htmlbrowser.ShowSaveAsDialog();
             }
         }
 
         private void mnuPrintPreview_Click(object sender, EventArgs e)
         {
-            if (this.MdiChildren.Length != 0)
+            if (this.MdiChildren.Length != 0 && this.ActiveMdiChild.GetType() == typeof(frmAnalysis))
             {
                 frmAnalysis frmAn = (frmAnalysis)this.ActiveMdiChild;
                 // Preview, print and page setup all act on the active case's report control.
@@ -400,7 +406,7 @@ namespace UNDERPASS
 
         private void mnuPrint_Click(object sender, EventArgs e)
         {
-            if (this.MdiChildren.Length != 0)
+            if (this.MdiChildren.Length != 0 && this.ActiveMdiChild.GetType() == typeof(frmAnalysis))
             {
                 frmAnalysis frmAn = (frmAnalysis)this.ActiveMdiChild;
                 frmAn.htmlbrowser.ShowPrintDialog();
@@ -409,7 +415,7 @@ namespace UNDERPASS
 
         private void mnuPrintSetup_Click(object sender, EventArgs e)
         {
-            if (this.MdiChildren.Length != 0)
+            if (this.MdiChildren.Length != 0 && this.ActiveMdiChild.GetType() == typeof(frmAnalysis))
             {
                 frmAnalysis frmAn = (frmAnalysis)this.ActiveMdiChild;
                 frmAn.htmlbrowser.ShowPageSetupDialog();
@@ -548,6 +554,14 @@ namespace UNDERPASS
                     Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-TW");
                     break;
             }
+
+            // InitializeComponent subscribes the window's own events again, so the old subscriptions
+            // are removed first.
+            this.FormClosed -= this.frmMain_FormClosed;
+            this.Load -= this.frmMain_Load;
+            this.SizeChanged -= this.frmMain_SizeChanged;
+            this.DragDrop -= this.frmMain_DragDrop;
+            this.DragEnter -= this.frmMain_DragEnter;
 
             // The rebuild creates new menus with their default checks, so the window comes back in
             // manual mode with the toolbar and status bar shown.

@@ -124,10 +124,6 @@ namespace UNDERPASS
                     this.nudB_R.Enabled = false;
                     break;
             }
-            if (this.tData != null)
-            {
-                this.bindValue();
-            }
             this.pinMotorInfo.Image = THCSCommon.Properties.Resources.information;
             this.picX4aInfo.Image = THCSCommon.Properties.Resources.information;
             this.picX5aInfo.Image = THCSCommon.Properties.Resources.information;
@@ -135,6 +131,10 @@ namespace UNDERPASS
             this.picX5aInfo.Visible = !this.Width.HasValue;
             this.txtX4a.Text = "-";
             this.txtX5a.Text = "-";
+            if (this.tData != null)
+            {
+                this.bindValue();
+            }
             if (System.Threading.Thread.CurrentThread.CurrentUICulture.Name == "en")
             {
                 this.toolTip1.SetToolTip(this.pinMotorInfo, Properties.Resources.strMotorInfo_en);

@@ -45,6 +45,11 @@ public class CaseTests
             {
                 Assert.True(double.Parse(Cases.Txt(c, r)) > double.Parse(before[Array.IndexOf(Results, r)]), r);
             }
+            // A lane group set to no lanes keeps no result of the earlier run.
+            Cases.Nud(c, "nudN_LT").Value = 0;
+            c.btnAnalysis.PerformClick();
+            Assert.Equal("", Cases.Txt(c, "txtC_LT"));
+            Assert.NotEqual("", Cases.Txt(c, "txtC_T"));
         });
     }
 
@@ -148,6 +153,16 @@ public class CaseTests
             Ui.Get<TextBox>(c, "txtBoss").Text = "李主任";
             Ui.WithModal(f => Ui.Answer(f, DialogResult.OK), () => Ui.Call(main, "mnuSaveFile_Click", null, EventArgs.Empty));
             Assert.Contains("<Boss>李主任</Boss>", File.ReadAllText(path));
+
+            // Writing the working copy fails after it was opened (here it links to a kernel setting
+            // that rejects the text): the case file keeps its content and the save is reported as failed.
+            string work = Path.Combine(THCSCommon.SysFuns.ModuleDataPath(THCSCommon.SysFuns.THCSModules.UNDERPASS), "case2.ups");
+            System.Diagnostics.Process.Start("ln", "-s /proc/self/oom_score_adj " + work.Replace('\\', '/')).WaitForExit();
+            Ui.Get<TextBox>(c, "txtBoss").Text = "張主任";
+            Ui.Messages.Clear();
+            Ui.WithModal(f => Ui.Answer(f, DialogResult.No), () => Ui.Call(main, "mnuSaveFile_Click", null, EventArgs.Empty));
+            Assert.Contains("<Boss>李主任</Boss>", File.ReadAllText(path));
+            Assert.StartsWith("檔案儲存失敗。", Ui.Messages.Last());
         });
     }
 

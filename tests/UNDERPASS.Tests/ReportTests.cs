@@ -105,6 +105,11 @@ public class ReportTests
                 Exception ex = Assert.ThrowsAny<Exception>(() => Ui.Call(main, handler, null, EventArgs.Empty));
                 Assert.IsType<NotImplementedException>(ex.InnerException);
             }
+            // With a browser window active there is no report, and the commands do nothing.
+            Ui.Call(main, "tbBrowser_Click", null, EventArgs.Empty);
+            Assert.IsType<frmBrowser>(main.ActiveMdiChild);
+            foreach (string handler in new[] { "tbPrint_Click", "mnuPrint_Click", "mnuExport_Click", "mnuPrintPreview_Click", "mnuPrintSetup_Click" })
+                Ui.Call(main, handler, null, EventArgs.Empty);
         });
     }
 }
