@@ -509,8 +509,8 @@ namespace UNDERPASS
         {
             frmTurnRatio frm = new frmTurnRatio();
             frm.LaneType = TurnData.TurnTypes.RightThrough;
-            frm.Width = (float)nudW_TR.Value;
-            frm.Gradient = (int)Math.Round(nudGreen_TR.Value + nudDeltaG_TR.Value - (decimal)UnderPassFuns.getMWT(chkMotoStop.Checked, (float)(nudMWF.Enabled ? nudMWF.Value : 1), (float)(nudMWL.Enabled ? nudMWL.Value : 1)), MidpointRounding.AwayFromZero);
+            frm.LaneWidth = (float)nudW_TR.Value;
+            frm.GreenTime = (int)Math.Round(nudGreen_TR.Value + nudDeltaG_TR.Value - (decimal)UnderPassFuns.getMWT(chkMotoStop.Checked, (float)(nudMWF.Enabled ? nudMWF.Value : 1), (float)(nudMWL.Enabled ? nudMWL.Value : 1)), MidpointRounding.AwayFromZero);
             if (this.btnTurn_TR.Tag != null) frm.tData = (TurnData)this.btnTurn_TR.Tag;
             if (frm.ShowDialog() == DialogResult.OK) { this.btnTurn_TR.Tag = frm.tData; CheckAutoAnalysis(); }
         }

@@ -20,14 +20,14 @@ namespace UNDERPASS
         public TurnData tData;
 
         /// <summary>
-        /// 坡度
+        /// 有效綠燈時間（秒）
         /// </summary>
-        public int? Gradient;
+        public int? GreenTime;
 
         /// <summary>
-        /// 寬度
+        /// 車道寬度（公尺）
         /// </summary>
-        public new float? Width;
+        public float? LaneWidth;
 
         private System.ComponentModel.IContainer components = null;
         private Label label18;
@@ -127,8 +127,8 @@ namespace UNDERPASS
             this.pinMotorInfo.Image = THCSCommon.Properties.Resources.information;
             this.picX4aInfo.Image = THCSCommon.Properties.Resources.information;
             this.picX5aInfo.Image = THCSCommon.Properties.Resources.information;
-            this.picX4aInfo.Visible = !this.Width.HasValue;
-            this.picX5aInfo.Visible = !this.Width.HasValue;
+            this.picX4aInfo.Visible = !this.LaneWidth.HasValue;
+            this.picX5aInfo.Visible = !this.LaneWidth.HasValue;
             this.txtX4a.Text = "-";
             this.txtX5a.Text = "-";
             if (this.tData != null)
@@ -517,7 +517,7 @@ namespace UNDERPASS
                 return;
             }
 
-            if (this.Width.HasValue)
+            if (this.LaneWidth.HasValue)
             {
                 this.txtX4a.Text = "0";
                 this.picX4aInfo.Visible = false;
@@ -526,8 +526,8 @@ namespace UNDERPASS
                 this.picX5aInfo.Visible = false;
 
                 this.refreshTData();
-                double Si_TR = ((2.7083 / (1 + Math.Exp(-1 * UnderPassFuns.getSi_TR2(1, this.Gradient.Value, this.Width.Value, this.tData)))) + (4.2891 / (1 + Math.Exp(-1 * UnderPassFuns.getSi_TR2(2, this.Gradient.Value, this.Width.Value, this.tData))))) - (0.6807 / (1 + Math.Exp(-1 * UnderPassFuns.getSi_TR2(3, this.Gradient.Value, this.Width.Value, this.tData))));
-                Si_TR = Si_TR - (6.0287 / (1 + Math.Exp(-1 * UnderPassFuns.getSi_TR2(4, this.Gradient.Value, this.Width.Value, this.tData)))) - 0.5592;
+                double Si_TR = ((2.7083 / (1 + Math.Exp(-1 * UnderPassFuns.getSi_TR2(1, this.GreenTime.Value, this.LaneWidth.Value, this.tData)))) + (4.2891 / (1 + Math.Exp(-1 * UnderPassFuns.getSi_TR2(2, this.GreenTime.Value, this.LaneWidth.Value, this.tData))))) - (0.6807 / (1 + Math.Exp(-1 * UnderPassFuns.getSi_TR2(3, this.GreenTime.Value, this.LaneWidth.Value, this.tData))));
+                Si_TR = Si_TR - (6.0287 / (1 + Math.Exp(-1 * UnderPassFuns.getSi_TR2(4, this.GreenTime.Value, this.LaneWidth.Value, this.tData)))) - 0.5592;
                 float DTR = 25f / (float)(1 + Math.Exp(-Si_TR));
 
                 if (this.tData.ThroughMotoVolume > 0)
