@@ -237,7 +237,6 @@ namespace THCSCommon
         static public string PointToString(Point[] ps)
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            String strResult = String.Empty;
             for (int i = 0; i < ps.Length; i++)
             {
                 sb.Append(ps[i].X.ToString());
@@ -458,7 +457,7 @@ namespace THCSCommon
             {
                 for (int i = 0; i < frmMdiParent.MdiChildren.Length; i++)
                 {
-                    if (strFilePath == ((System.Windows.Forms.Form)frmMdiParent.MdiChildren[i]).Text)
+                    if (strFilePath == frmMdiParent.MdiChildren[i].Text)
                     {
                         bResult = true;
                         break;

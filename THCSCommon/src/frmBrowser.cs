@@ -57,9 +57,8 @@ namespace THCSCommon
 
         private void tlbWebLinktext_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int Key = Convert.ToInt16(e.KeyChar);
-            // 13 is the Enter key's character code; every other key just edits the box.
-            if (Key == 13)
+            // Only Enter navigates; every other key just edits the box.
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (string.IsNullOrEmpty(tlbWebLinktext.Text)) return;
                 if (tlbWebLinktext.Text.Equals("about:blank")) return;

@@ -72,7 +72,7 @@ namespace UNDERPASS
             {
                 tabs.SelectedIndexChanged -= new EventHandler(tabs_SelectedIndexChanged);
 
-                //Tagert-1 : 若輸出結果之前的索引值大於等於0則跳回前一頁面處理數據
+                //若輸出結果之前的索引值大於等於0則跳回前一頁面處理數據
                 if (tabs.SelectedIndex - 2 >= 0) tabs.SelectedIndex -= 2;
                 CheckAutoAnalysis();
                 BindHtml();
@@ -561,7 +561,7 @@ namespace UNDERPASS
                 TurnData tData = (TurnData)this.btnTurn_LT.Tag;
                 float G = (float)(nudGreen_LT.Value + nudDeltaG_LT.Value);
                 txtG_LT.Text = G.ToString("F1");
-                float NG_LT = (float)Math.Round((double)(0.210f + 0.426f * G), 2, MidpointRounding.AwayFromZero);
+                float NG_LT = (float)Math.Round(0.210f + 0.426f * G, 2, MidpointRounding.AwayFromZero);
                 float FG_LT;
                 if (nudGreen_LT.Value < 20)
                 {
@@ -679,7 +679,7 @@ namespace UNDERPASS
                     }
                 }
                 FG_T = (float)Math.Round(FG_T, 2, MidpointRounding.AwayFromZero);
-                float FV_T = (float)Math.Round(1 / (1 + tData.ThroughBusPercent / 100f * 0.70000005f), 2, MidpointRounding.AwayFromZero);
+                float FV_T = (float)Math.Round(1 / (1 + tData.ThroughBusPercent / 100f * (tData.ThroughBusFactor() - 1)), 2, MidpointRounding.AwayFromZero);
 
                 txtFG_T.Text = FG_T.ToString("F2");
                 txtFV_T.Text = FV_T.ToString("F2");
@@ -728,10 +728,10 @@ namespace UNDERPASS
                 float G = (float)Math.Round(nudGreen_TR.Value + nudDeltaG_TR.Value - (decimal)MWT, 1, MidpointRounding.AwayFromZero);
                 txtG_TR.Text = G.ToString("F1");
 
-                double tmpNG_TR = -2.4821 / (1 + Math.Exp((double)(-1 * UnderPassFuns.getSi_TR(1, G, (float)nudW_TR.Value, tData)))) +
-                -1.7453 / (1 + Math.Exp((double)(-1 * UnderPassFuns.getSi_TR(2, G, (float)nudW_TR.Value, tData)))) +
-                -8.0000 / (1 + Math.Exp((double)(-1 * UnderPassFuns.getSi_TR(3, G, (float)nudW_TR.Value, tData)))) +
-                10.8480 / (1 + Math.Exp((double)(-1 * UnderPassFuns.getSi_TR(4, G, (float)nudW_TR.Value, tData)))) - 8.0618;
+                double tmpNG_TR = -2.4821 / (1 + Math.Exp(-1 * UnderPassFuns.getSi_TR(1, G, (float)nudW_TR.Value, tData))) +
+                -1.7453 / (1 + Math.Exp(-1 * UnderPassFuns.getSi_TR(2, G, (float)nudW_TR.Value, tData))) +
+                -8.0000 / (1 + Math.Exp(-1 * UnderPassFuns.getSi_TR(3, G, (float)nudW_TR.Value, tData))) +
+                10.8480 / (1 + Math.Exp(-1 * UnderPassFuns.getSi_TR(4, G, (float)nudW_TR.Value, tData))) - 8.0618;
                 tmpNG_TR = Math.Round(140 / (1 + Math.Exp(-1 * tmpNG_TR)), 2, MidpointRounding.AwayFromZero);
                 double NG_TR = tmpNG_TR - 1.51 - 1.97 * UnderPassFuns.getP(tData) + 361.6 * Math.Pow(UnderPassFuns.getP(tData), 2);
                 NG_TR = (float)Math.Round(NG_TR, 2, MidpointRounding.AwayFromZero);
@@ -773,7 +773,7 @@ namespace UNDERPASS
                 double C_TR;
                 if (chkMotoStop.Checked)
                 {
-                    float tmpNG_M = (float)(nudMWD.Value * nudMWF.Value / 100 * nudMWL.Value * nudMWW.Value); ;
+                    float tmpNG_M = (float)(nudMWD.Value * nudMWF.Value / 100 * nudMWL.Value * nudMWW.Value);
                     C_TR = Math.Round(3600 * (tmpNG_M * FGA_TR + NG_TR * FGB_TR) * FB_TR * FS_TR * FP_TR / (double)nudCycle.Value, MidpointRounding.AwayFromZero);
                     txtC_TR.Text = C_TR.ToString("F0");
                     txtM_TR.Text = tmpNG_M.ToString("F1");
@@ -833,7 +833,7 @@ namespace UNDERPASS
                 float W90 = (float)Math.Round((float)nudW_M.Value + SepateL + SepateR, 2, MidpointRounding.AwayFromZero);
                 txtW90.Text = W90.ToString();
 
-                float C_M = (4836 + 1900 * W90) * ((float)G - (float)nudLS.Value) / (float)nudCycle.Value * FG_M;
+                float C_M = (4836 + 1900 * W90) * (G - (float)nudLS.Value) / (float)nudCycle.Value * FG_M;
                 txtC_M.Text = C_M.ToString("F0");
             }
         }
@@ -858,7 +858,7 @@ namespace UNDERPASS
                 File.Copy(TmpPath + "\\" + filename, strPath, true);
                 blFlag = true;
             }
-            catch (UnauthorizedAccessException UAAce)
+            catch (UnauthorizedAccessException)
             {
                 if (MessageBox.Show(SysFuns.GetContentMsg("Alert-UAC", strPath, CultureInfo.CurrentUICulture.Name), "程式訊息...", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
@@ -1203,41 +1203,41 @@ namespace UNDERPASS
                 AddXmlNode(xmlDoc, NodeLT, "VTM", tdata.ThroughMotoVolume.ToString());
                 AddXmlNode(xmlDoc, NodeLT, "X4", tdata.ExtraRatio4 == null ? "" : tdata.ExtraRatio4.Value.ToString());
                 AddXmlNode(xmlDoc, NodeLT, "X5", tdata.ExtraRatio5 == null ? "" : tdata.ExtraRatio5.Value.ToString());
-            };
+            }
 
             //分析結果
             XmlNode NodeResult = AddXmlNode(xmlDoc, rootData, "Result", "", "Description", "分析結果");
-            AddXmlNode(xmlDoc, NodeResult, "NG_LT", this.txtNG_LT.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "NG_T", this.txtNG_T.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "NG_TR", this.txtNG_TR.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "W90", this.txtW90.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FV_LT", this.txtFV_LT.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FV_T", this.txtFV_T.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FG_LT", this.txtFG_LT.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FG_T", this.txtFG_T.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FG_TR", this.txtFG_TR.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FG_M", this.txtFG_M.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FGA_TR", this.txtFGA_TR.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FGB_TR", this.txtFGB_TR.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FB_LT", this.txtFB_LT.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FB_T", this.txtFB_T.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FB_TR", this.txtFB_TR.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FS_LT", this.txtFS_LT.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FS_T", this.txtFS_T.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FS_TR", this.txtFS_TR.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FZ_LT", this.txtFZ_LT.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FZ_T", this.txtFZ_T.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FZ_TR", this.txtFZ_TR.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FP_LT", this.txtFP_LT.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "FP_TR", this.txtFP_TR.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "G_LT", this.txtG_LT.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "G_T", this.txtG_T.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "G_TR", this.txtG_TR.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "G_M", this.txtG_M.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "C_LT", this.txtC_LT.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "C_T", this.txtC_T.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "C_TR", this.txtC_TR.Text.ToString());
-            AddXmlNode(xmlDoc, NodeResult, "C_M", this.txtC_M.Text.ToString());
+            AddXmlNode(xmlDoc, NodeResult, "NG_LT", this.txtNG_LT.Text);
+            AddXmlNode(xmlDoc, NodeResult, "NG_T", this.txtNG_T.Text);
+            AddXmlNode(xmlDoc, NodeResult, "NG_TR", this.txtNG_TR.Text);
+            AddXmlNode(xmlDoc, NodeResult, "W90", this.txtW90.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FV_LT", this.txtFV_LT.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FV_T", this.txtFV_T.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FG_LT", this.txtFG_LT.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FG_T", this.txtFG_T.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FG_TR", this.txtFG_TR.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FG_M", this.txtFG_M.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FGA_TR", this.txtFGA_TR.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FGB_TR", this.txtFGB_TR.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FB_LT", this.txtFB_LT.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FB_T", this.txtFB_T.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FB_TR", this.txtFB_TR.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FS_LT", this.txtFS_LT.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FS_T", this.txtFS_T.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FS_TR", this.txtFS_TR.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FZ_LT", this.txtFZ_LT.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FZ_T", this.txtFZ_T.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FZ_TR", this.txtFZ_TR.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FP_LT", this.txtFP_LT.Text);
+            AddXmlNode(xmlDoc, NodeResult, "FP_TR", this.txtFP_TR.Text);
+            AddXmlNode(xmlDoc, NodeResult, "G_LT", this.txtG_LT.Text);
+            AddXmlNode(xmlDoc, NodeResult, "G_T", this.txtG_T.Text);
+            AddXmlNode(xmlDoc, NodeResult, "G_TR", this.txtG_TR.Text);
+            AddXmlNode(xmlDoc, NodeResult, "G_M", this.txtG_M.Text);
+            AddXmlNode(xmlDoc, NodeResult, "C_LT", this.txtC_LT.Text);
+            AddXmlNode(xmlDoc, NodeResult, "C_T", this.txtC_T.Text);
+            AddXmlNode(xmlDoc, NodeResult, "C_TR", this.txtC_TR.Text);
+            AddXmlNode(xmlDoc, NodeResult, "C_M", this.txtC_M.Text);
 
             try
             {
@@ -1273,7 +1273,7 @@ namespace UNDERPASS
                 XmlText NodeText = xmlDoc.CreateTextNode(NodeContent);
                 xmlNode.AppendChild(NodeText);
             }
-            PreNode.AppendChild(xmlNode); ;
+            PreNode.AppendChild(xmlNode);
             return xmlNode;
         }
         XmlNode AddXmlNode(XmlDocument xmlDoc, XmlNode PreNode, string NodeName, string NodeContent, string AttributeName, string AttributeContent)
@@ -1291,7 +1291,7 @@ namespace UNDERPASS
                 XmlText NodeText = xmlDoc.CreateTextNode(NodeContent);
                 xmlNode.AppendChild(NodeText);
             }
-            PreNode.AppendChild(xmlNode); ;
+            PreNode.AppendChild(xmlNode);
             return xmlNode;
         }
         #endregion
@@ -1315,7 +1315,6 @@ namespace UNDERPASS
         public void BindHtml()
         {
             this.Cursor = Cursors.WaitCursor;
-            frmMain frmParent = (frmMain)this.MdiParent;
             string fileName = File.Exists(this.Text) ? Path.GetFileNameWithoutExtension(this.Text) : this.Text;
             string fileDesPath = SysFuns.appPath;
             if (Thread.CurrentThread.CurrentUICulture.Name == "en")

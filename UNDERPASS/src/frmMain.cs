@@ -306,7 +306,7 @@ namespace UNDERPASS
             THCSCommon.SysFuns sf = new THCSCommon.SysFuns();
             // Paste passes the whole active form, while cut, copy and undo pass only its focused
             // control.
-            sf.ClipPaste((Form)this.ActiveMdiChild);
+            sf.ClipPaste(this.ActiveMdiChild);
         }
         //複製
         private void tbCopy_Click(object sender, EventArgs e)
@@ -435,7 +435,7 @@ namespace UNDERPASS
         private void mnuPaste_Click(object sender, EventArgs e)
         {
             THCSCommon.SysFuns sf = new THCSCommon.SysFuns();
-            sf.ClipPaste((Form)this.ActiveMdiChild);
+            sf.ClipPaste(this.ActiveMdiChild);
         }
 
         private void mnuCopy_Click(object sender, EventArgs e)

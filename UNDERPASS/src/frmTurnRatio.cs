@@ -209,7 +209,7 @@ namespace UNDERPASS
         {
             this.btnPercentage.Tag = "";
             this.btnCars.Tag = "Press";
-            this.btnCars.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+            this.btnCars.BackColor = Color.FromArgb(255, 128, 128);
             this.btnCars.FlatAppearance.BorderSize = 2;
             this.btnPercentage.FlatAppearance.BorderSize = 1;
             this.btnPercentage.BackColor = Color.White;
@@ -223,7 +223,7 @@ namespace UNDERPASS
             this.btnCars.BackColor = Color.White;
             this.btnCars.FlatAppearance.BorderSize = 1;
             this.btnPercentage.FlatAppearance.BorderSize = 2;
-            this.btnPercentage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+            this.btnPercentage.BackColor = Color.FromArgb(255, 128, 128);
             this.changeCarLaneInputMode(true);
         }
 
@@ -334,9 +334,7 @@ namespace UNDERPASS
             }
             else
             {
-                int a = 0;
-                a = ((int)(this.nudM_L.Value + this.nudM_T.Value + this.nudM_R.Value)) + ((int)(this.nudS_L.Value + this.nudS_T.Value + this.nudS_R.Value)) + ((int)(this.nudB_L.Value + this.nudB_T.Value + this.nudB_R.Value));
-                this.nudTotal.Value = a;
+                this.nudTotal.Value = ((int)(this.nudM_L.Value + this.nudM_T.Value + this.nudM_R.Value)) + ((int)(this.nudS_L.Value + this.nudS_T.Value + this.nudS_R.Value)) + ((int)(this.nudB_L.Value + this.nudB_T.Value + this.nudB_R.Value));
             }
         }
 
