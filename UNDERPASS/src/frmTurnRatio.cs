@@ -5,17 +5,17 @@ namespace UNDERPASS
     using System.Windows.Forms;
 
     /// <summary>
-    /// 冗道交通量輸入視窗
+    /// 車種與轉向比例輸入視窗
     /// </summary>
     public class frmTurnRatio : Form
     {
         /// <summary>
-        /// 旋轉類型
+        /// 車道群類型
         /// </summary>
         public TurnData.TurnTypes LaneType { get; set; }
 
         /// <summary>
-        /// 旋轉類型資料物件
+        /// 車種與轉向比例資料
         /// </summary>
         public TurnData tData;
 
